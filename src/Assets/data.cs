@@ -6,8 +6,8 @@ using UnityEngine.UI;
 public class data : MonoBehaviour {
 
 
-	System.DateTime daysLeft = DateTime.Parse("2/23/2016 8:00:01 AM", CultureInfo.InvariantCulture);
-	System.DateTime startDate = DateTime.Now;
+	System.DateTime targetDate = DateTime.Parse("2/23/2016 8:00:01 AM", CultureInfo.InvariantCulture);
+	System.DateTime now = DateTime.Now;
 	
 	public static string countDown;
 	public Text testoTempo;
@@ -23,12 +23,12 @@ public class data : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 
-		startDate = DateTime.Now;
+		now = DateTime.Now;
 
-		Debug.Log (startDate);
-		Debug.Log (daysLeft);
+		Debug.Log (now);
+		Debug.Log (targetDate);
 	
-		TimeSpan timeLeft = daysLeft - startDate;
+		TimeSpan timeLeft = targetDate - now;
 		if (timeLeft.Ticks < 0) {
 			testoGiorno.text= "   NOW";
 		}else{
